@@ -23,6 +23,7 @@ namespace ComputerTerminal {
             this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
             this.saveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
             this.timer1 = new System.Windows.Forms.Timer(this.components);
+            this.serialPort1 = new System.IO.Ports.SerialPort(this.components);
             this.buttonWritePara = new System.Windows.Forms.Button();
             this.buttonReadPara = new System.Windows.Forms.Button();
             this.panel1 = new System.Windows.Forms.Panel();

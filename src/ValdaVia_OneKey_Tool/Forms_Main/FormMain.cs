@@ -37,6 +37,14 @@ namespace ComputerTerminal
         int I32ConnectCnt = 0;
         int I32ReadParaErrorDelayCnt=0;
         byte ThreadSetExist = 0;
+        byte[] ParaRecieved = new byte[80];
+        byte[] ParaSend = new byte[80];
+        byte u8CmdType = 0;
+        byte u8PermitSend = 0;
+        byte UpdateFormPara = 0;
+        byte DisableCtrlFlag = 0;
+        byte LanguageOption = 0;
+        delegate void FlushClient();
         string MessageChooseACOM = "请选择端口.";
         string MessageUpgradeFirmwareFailed = "烧录失败!";
         string MessageUpgradeFirmwareSuccess = "烧录成功!";
@@ -116,6 +124,7 @@ namespace ComputerTerminal
         private System.ComponentModel.IContainer components = null;
 
         private System.Windows.Forms.MenuStrip menuStrip1;
+        private System.IO.Ports.SerialPort serialPort1;
         private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemLanguage;
         private System.Windows.Forms.ComboBox _comboBoxSectCom;
         private System.Windows.Forms.Button buttonDisConnect;

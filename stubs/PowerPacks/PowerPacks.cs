@@ -21,6 +21,10 @@ namespace Microsoft.VisualBasic.PowerPacks
             get { return fillColor; }
             set
             {
+                if (fillColor == value)
+                {
+                    return;
+                }
                 fillColor = value;
                 if (Parent != null)
                 {

@@ -12,6 +12,10 @@ namespace ComputerTerminal {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormMain));
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
+            this.ToolStripMenuItemFile = new System.Windows.Forms.ToolStripMenuItem();
+            this.ToolStripMenuItemOpen = new System.Windows.Forms.ToolStripMenuItem();
+            this.ToolStripMenuItemSave = new System.Windows.Forms.ToolStripMenuItem();
+            this.CloseToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolStripMenuItemLanguage = new System.Windows.Forms.ToolStripMenuItem();
             this.ChnToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.EnglishToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -26,6 +30,7 @@ namespace ComputerTerminal {
             this.serialPort1 = new System.IO.Ports.SerialPort(this.components);
             this.buttonWritePara = new System.Windows.Forms.Button();
             this.buttonReadPara = new System.Windows.Forms.Button();
+            this.buttonRunData = new System.Windows.Forms.Button();
             this.panel1 = new System.Windows.Forms.Panel();
             this.panel2 = new System.Windows.Forms.Panel();
             this.BIN_name_textBox = new System.Windows.Forms.TextBox();
@@ -269,8 +274,36 @@ namespace ComputerTerminal {
             resources.ApplyResources(this.menuStrip1, "menuStrip1");
             this.menuStrip1.GripMargin = new System.Windows.Forms.Padding(0);
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.ToolStripMenuItemFile,
             this.ToolStripMenuItemLanguage});
             this.menuStrip1.Name = "menuStrip1";
+            // 
+            // ToolStripMenuItemFile
+            // 
+            this.ToolStripMenuItemFile.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.ToolStripMenuItemOpen,
+            this.ToolStripMenuItemSave,
+            this.CloseToolStripMenuItem});
+            this.ToolStripMenuItemFile.Name = "ToolStripMenuItemFile";
+            resources.ApplyResources(this.ToolStripMenuItemFile, "ToolStripMenuItemFile");
+            // 
+            // ToolStripMenuItemOpen
+            // 
+            this.ToolStripMenuItemOpen.Name = "ToolStripMenuItemOpen";
+            resources.ApplyResources(this.ToolStripMenuItemOpen, "ToolStripMenuItemOpen");
+            this.ToolStripMenuItemOpen.Click += new System.EventHandler(this.ToolStripMenuItemOpen_Click);
+            // 
+            // ToolStripMenuItemSave
+            // 
+            this.ToolStripMenuItemSave.Name = "ToolStripMenuItemSave";
+            resources.ApplyResources(this.ToolStripMenuItemSave, "ToolStripMenuItemSave");
+            this.ToolStripMenuItemSave.Click += new System.EventHandler(this.ToolStripMenuItemSave_Click);
+            // 
+            // CloseToolStripMenuItem
+            // 
+            this.CloseToolStripMenuItem.Name = "CloseToolStripMenuItem";
+            resources.ApplyResources(this.CloseToolStripMenuItem, "CloseToolStripMenuItem");
+            this.CloseToolStripMenuItem.Click += new System.EventHandler(this.CloseToolStripMenuItem_Click);
             // 
             // ToolStripMenuItemLanguage
             // 
@@ -346,12 +379,20 @@ namespace ComputerTerminal {
             this.buttonReadPara.UseVisualStyleBackColor = true;
             this.buttonReadPara.Click += new System.EventHandler(this.buttonReadPara_Click);
             // 
+            // buttonRunData
+            // 
+            resources.ApplyResources(this.buttonRunData, "buttonRunData");
+            this.buttonRunData.Name = "buttonRunData";
+            this.buttonRunData.UseVisualStyleBackColor = true;
+            this.buttonRunData.Click += new System.EventHandler(this.buttonRunData_Click);
+            // 
             // panel1
             // 
             this.panel1.BackColor = System.Drawing.SystemColors.AppWorkspace;
             this.panel1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.panel1.Controls.Add(this.buttonWritePara);
             this.panel1.Controls.Add(this.buttonReadPara);
+            this.panel1.Controls.Add(this.buttonRunData);
             resources.ApplyResources(this.panel1, "panel1");
             this.panel1.Name = "panel1";
             // 

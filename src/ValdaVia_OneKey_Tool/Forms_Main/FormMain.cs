@@ -125,6 +125,10 @@ namespace ComputerTerminal
 
         private System.Windows.Forms.MenuStrip menuStrip1;
         private System.IO.Ports.SerialPort serialPort1;
+        private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemFile;
+        private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemOpen;
+        private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemSave;
+        private System.Windows.Forms.ToolStripMenuItem CloseToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemLanguage;
         private System.Windows.Forms.ComboBox _comboBoxSectCom;
         private System.Windows.Forms.Button buttonDisConnect;
@@ -136,6 +140,7 @@ namespace ComputerTerminal
         private System.Windows.Forms.Timer timer1;
         private System.Windows.Forms.Button buttonWritePara;
         private System.Windows.Forms.Button buttonReadPara;
+        private System.Windows.Forms.Button buttonRunData;
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.Panel panel2;
         private System.Windows.Forms.Panel panel3;

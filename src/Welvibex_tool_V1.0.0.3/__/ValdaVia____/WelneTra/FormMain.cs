@@ -949,10 +949,15 @@ namespace ComputerTerminal
             resources.ApplyResources(this.ChnToolStripMenuItem, this.ChnToolStripMenuItem.Name);
             resources.ApplyResources(this.EnglishToolStripMenuItem, this.EnglishToolStripMenuItem.Name);
             resources.ApplyResources(this.ToolStripMenuItemLanguage, this.ToolStripMenuItemLanguage.Name);
+            resources.ApplyResources(this.ToolStripMenuItemFile, this.ToolStripMenuItemFile.Name);
+            resources.ApplyResources(this.ToolStripMenuItemOpen, this.ToolStripMenuItemOpen.Name);
+            resources.ApplyResources(this.ToolStripMenuItemSave, this.ToolStripMenuItemSave.Name);
+            resources.ApplyResources(this.CloseToolStripMenuItem, this.CloseToolStripMenuItem.Name);
 
 
             resources.ApplyResources(this.buttonReadPara, this.buttonReadPara.Name);
             resources.ApplyResources(this.buttonWritePara, this.buttonWritePara.Name);
+            resources.ApplyResources(this.buttonRunData, this.buttonRunData.Name);
             resources.ApplyResources(this.buttonConnect, this.buttonConnect.Name);
             resources.ApplyResources(this.buttonDisConnect, this.buttonDisConnect.Name);
             resources.ApplyResources(this._buttonWrite, this._buttonWrite.Name);

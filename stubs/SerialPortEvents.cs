@@ -2,10 +2,15 @@
 // System.IO.Ports.SerialPort declares OnDataReceived but nothing calls it, so DataReceived
 // never fires. Compiled into the program; on Mono only, a background thread looks every few
 // milliseconds at the SerialPort fields of the open forms and, when one is open with bytes
-// waiting, raises its DataReceived as the driver would.
+// waiting, raises its DataReceived as the driver would. It also wraps each open port's stream,
+// because Mono's ReadExisting with nothing waiting blocks for ReadTimeout and then throws, where
+// Windows returns an empty string: through the wrapper, a read of no bytes returns at once.
 using System;
 using System.IO.Ports;
 using System.Reflection;
+using System.Runtime.Remoting;
+using System.Runtime.Remoting.Messaging;
+using System.Runtime.Remoting.Proxies;
 using System.Threading;
 using System.Windows.Forms;
 
@@ -21,12 +26,13 @@ namespace ComputerTerminal
 {
     internal static class SerialPortEvents
     {
+        static readonly FieldInfo stream = typeof(SerialPort).GetField("stream", BindingFlags.NonPublic | BindingFlags.Instance);
         static readonly MethodInfo onDataReceived = typeof(SerialPort).GetMethod("OnDataReceived", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(SerialDataReceivedEventArgs) }, null);
 
         [System.Runtime.CompilerServices.ModuleInitializer]
         internal static void Start()
         {
-            if (Type.GetType("Mono.Runtime") == null || onDataReceived == null)
+            if (Type.GetType("Mono.Runtime") == null || onDataReceived == null || stream == null)
             {
                 return;
             }
@@ -51,7 +57,16 @@ namespace ComputerTerminal
                         foreach (FieldInfo field in form.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance))
                         {
                             SerialPort port = field.GetValue(form) as SerialPort;
-                            if (port != null && port.IsOpen && port.BytesToRead > 0)
+                            if (port == null || !port.IsOpen)
+                            {
+                                continue;
+                            }
+                            object portStream = stream.GetValue(port);
+                            if (portStream != null && !RemotingServices.IsTransparentProxy(portStream))
+                            {
+                                stream.SetValue(port, new EmptyReadReturns(stream.FieldType, portStream).GetTransparentProxy());
+                            }
+                            if (port.BytesToRead > 0)
                             {
                                 seen = port;
                             }
@@ -69,6 +84,36 @@ namespace ComputerTerminal
                     seen = null;
                 }
                 waiting = seen;
+            }
+        }
+    }
+
+    // passes every call to the port's own stream, but a Read of no bytes returns 0 at once
+    sealed class EmptyReadReturns : RealProxy
+    {
+        readonly object target;
+
+        public EmptyReadReturns(Type type, object target) : base(type)
+        {
+            this.target = target;
+        }
+
+        public override IMessage Invoke(IMessage msg)
+        {
+            IMethodCallMessage call = (IMethodCallMessage)msg;
+            object[] args = call.Args;
+            if (call.MethodName == "Read" && args.Length == 3 && (int)args[2] == 0)
+            {
+                return new ReturnMessage(0, null, 0, call.LogicalCallContext, call);
+            }
+            try
+            {
+                object result = call.MethodBase.Invoke(target, args);
+                return new ReturnMessage(result, args, args.Length, call.LogicalCallContext, call);
+            }
+            catch (TargetInvocationException e)
+            {
+                return new ReturnMessage(e.InnerException, call);
             }
         }
     }

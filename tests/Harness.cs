@@ -56,6 +56,9 @@ namespace ComputerTerminal.Tests
     {
         public readonly FormMain Form;
         public readonly List<string> Messages = new List<string>();
+        public readonly List<string> Captions = new List<string>();
+        // the file the next file dialog chooses; null cancels it
+        public string FileToChoose;
         readonly Timer closer = new Timer { Interval = 50 };
 
         public Ui()
@@ -125,12 +128,27 @@ namespace ComputerTerminal.Tests
             foreach (Form f in forms)
             {
                 FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                FieldInfo owner = f.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance);
                 if (text != null && f.Visible)
                 {
-                    lock (Messages) Messages.Add((string)text.GetValue(f));
+                    lock (Messages)
+                    {
+                        Messages.Add((string)text.GetValue(f));
+                        Captions.Add(f.Text);
+                    }
                     f.Close();
                 }
+                else if (owner != null && f.Visible && owner.GetValue(f) is FileDialog dialog)
+                {
+                    ((ComboBox)DialogField("fileNameComboBox").GetValue(dialog)).Text = FileToChoose;
+                    ((Button)DialogField(FileToChoose == null ? "cancelButton" : "openSaveButton").GetValue(dialog)).PerformClick();
+                }
             }
+        }
+
+        static FieldInfo DialogField(string name)
+        {
+            return typeof(FileDialog).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance);
         }
 
         public static void Pump(int ms)

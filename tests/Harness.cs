@@ -61,20 +61,35 @@ namespace ComputerTerminal.Tests
         public string FileToChoose;
         readonly Timer closer = new Timer { Interval = 50 };
 
-        public Ui()
+        // language: what the config names at start (null: what the language menu wrote last)
+        public Ui(string language = "cn")
         {
-            Configuration config = ConfigurationManager.OpenExeConfiguration(Application.ExecutablePath);
-            if (config.AppSettings.Settings["Language"] == null)
-            {
-                config.AppSettings.Settings.Add("Language", "cn");
-                config.Save();
-                ConfigurationManager.RefreshSection("appSettings");
-            }
+            Configuration written = Config();
+            language = SetLanguage(written, language ?? written.AppSettings.Settings["Language"].Value);
+            // under the test host the form reads the test assembly's config at start: give it the same
+            SetLanguage(ConfigurationManager.OpenMappedExeConfiguration(new ExeConfigurationFileMap { ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile }, ConfigurationUserLevel.None), language);
+            // a new start reads the file; Mono's RefreshSection does not, so drop its cached configuration
+            object system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            system.GetType().GetField("cfg", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(system, null);
             closer.Tick += delegate { CloseMessageBoxes(); };
             closer.Start();
             Form = new FormMain();
             Form.Show();
             Pump(300);
+        }
+
+        static string SetLanguage(Configuration config, string language)
+        {
+            config.AppSettings.Settings.Remove("Language");
+            config.AppSettings.Settings.Add("Language", language);
+            config.Save();
+            return language;
+        }
+
+        // the program's config file: under the test host, the test host's
+        public static Configuration Config()
+        {
+            return ConfigurationManager.OpenExeConfiguration(Application.ExecutablePath);
         }
 
         public T Get<T>(string name)
@@ -95,6 +110,11 @@ namespace ComputerTerminal.Tests
         public void Call(string handler)
         {
             typeof(FormMain).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Form, new object[] { Form, EventArgs.Empty });
+        }
+
+        public void ShowTab(string tabPage)
+        {
+            Get<TabControl>("tabControl1").SelectedTab = Get<TabPage>(tabPage);
         }
 
         public void Click(string button)

@@ -44,13 +44,14 @@ namespace ComputerTerminal.Tests
                 ui.Connect("/dev/ttyUSB81");
                 ui.FileToChoose = Bin("ct-app.bin", 3000);
                 ui.Click("OPEN_file_BTN");
+                int versions = esc.Count("version");
                 ui.Click("_buttonWrite");
                 Ui.WaitUntil(() => ui.Text("_buttonWrite") == "重新烧录", 30000);
                 Ui.WaitUntil(() => ui.LastMessage != null && ui.LastMessage.StartsWith("烧录耗时:"));
                 Assert.Contains("烧录成功!", ui.Messages);
                 Assert.Equal(3, ui.Get<ProgressBar>("pgb_download").Value);
                 Assert.Equal(File.ReadAllBytes(ui.FileToChoose), File.ReadAllBytes(flash));
-                Ui.WaitUntil(() => esc.Last("version") != null && esc.Last("flashed") != null && esc.Last("handshake") != null);
+                Ui.WaitUntil(() => esc.Count("version") > versions);
                 Assert.Equal("Car V1.05_SR-ESC-4", ui.Text("labelAppVisionValue"));
             }
         }

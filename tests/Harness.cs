@@ -43,6 +43,15 @@ namespace ComputerTerminal.Tests
             }
         }
 
+        // how many lines the stand-in printed that hold text
+        public int Count(string text)
+        {
+            lock (lines)
+            {
+                return lines.FindAll(l => l.Contains(text)).Count;
+            }
+        }
+
         public void Dispose()
         {
             process.Kill();

@@ -15,6 +15,7 @@ namespace ComputerTerminal.Tests
                 ui.Get<ToolStripMenuItem>("EnglishToolStripMenuItem").PerformClick();
                 Assert.Equal("Car", ui.Text("tabPageCar"));
                 Assert.Equal("Connect", ui.Text("buttonConnect"));
+                Assert.Equal("Firmware upgrade", ui.Text("labelFirmware"));
                 Assert.Equal("File", ui.Get<ToolStripMenuItem>("ToolStripMenuItemFile").Text);
                 Assert.Equal("Sensored", ui.Get<ComboBox>("comboBoxSensorMode").Items[0]);
                 Assert.Equal("3.4V", ui.Get<ComboBox>("comboBoxCellVoltage").Items[7]);

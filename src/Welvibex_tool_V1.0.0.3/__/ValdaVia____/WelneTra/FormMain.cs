@@ -962,6 +962,7 @@ namespace ComputerTerminal
             resources.ApplyResources(this.buttonDisConnect, this.buttonDisConnect.Name);
             resources.ApplyResources(this._buttonWrite, this._buttonWrite.Name);
             resources.ApplyResources(this.OPEN_file_BTN, this.OPEN_file_BTN.Name);
+            resources.ApplyResources(this.labelFirmware, this.labelFirmware.Name);
 
 
             resources.ApplyResources(this.tabPageCar, this.tabPageCar.Name);

@@ -35,19 +35,13 @@ namespace ComputerTerminal
             }
         }
 
-        public ushort ComputeChecksum(byte[] bytes)
+        public byte[] ComputeChecksumBytes(byte[] bytes)
         {
             ushort crc = this.initialValue;
             for (int i = 0; i < bytes.Length; i++)
             {
                 crc = (ushort)((crc << 8) ^ table[((crc >> 8) ^ (0xff & bytes[i]))]);
             }
-            return crc;
-        }
-
-        public byte[] ComputeChecksumBytes(byte[] bytes)
-        {
-            ushort crc = ComputeChecksum(bytes);
             return new byte[] { (byte)(crc >> 8), (byte)(crc & 0x00ff) };
         }
     }

@@ -15,7 +15,7 @@ namespace ComputerTerminal
         string s_FileName;
         int I32Temp0 = 0;
         int I32SelfDataCnt = 0;
-        volatile byte SelfDataFlag = 0;
+        byte SelfDataFlag = 0;
         byte[] CmdPacket = new byte[3];
         byte[] DataPacket = new byte[1030];
         byte[] ThrottleSignal = new byte[10];

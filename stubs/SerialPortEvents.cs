@@ -56,7 +56,11 @@ namespace ComputerTerminal
                     {
                         foreach (FieldInfo field in form.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance))
                         {
-                            SerialPort port = field.GetValue(form) as SerialPort;
+                            if (!typeof(SerialPort).IsAssignableFrom(field.FieldType))
+                            {
+                                continue;
+                            }
+                            SerialPort port = (SerialPort)field.GetValue(form);
                             if (port == null || !port.IsOpen)
                             {
                                 continue;

@@ -2500,7 +2500,6 @@ namespace ComputerTerminal {
             this.tabControl1.Multiline = true;
             this.tabControl1.Name = "tabControl1";
             this.tabControl1.SelectedIndex = 4;
-            this.tabControl1.SelectedIndexChanged += new System.EventHandler(this.comboBoxCellVoltage_SelectedIndexChanged);
             // 
             // tabPageCopter
             // 

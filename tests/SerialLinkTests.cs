@@ -89,6 +89,23 @@ namespace ComputerTerminal.Tests
         }
 
         [Fact]
+        public void SwitchingTabsKeepsTheReadParameters()
+        {
+            using (var esc = new Esc("heli", "/dev/ttyUSB76"))
+            using (var ui = new Ui())
+            {
+                ui.Connect("/dev/ttyUSB76");
+                ui.Click("buttonReadPara");
+                Ui.WaitUntil(() => ui.Get<ComboBox>("comboBox_HeliBatt_type").SelectedIndex == 2);
+                ui.ShowTab("tabPageCar");
+                ui.ShowTab("tabPageCopter");
+                ui.Click("buttonWritePara");
+                Ui.WaitUntil(() => ui.Text("labelStatusValue") == "写入参数成功.");
+                Assert.Equal("02", esc.Last("write ").Substring(6).Split('-')[12]);
+            }
+        }
+
+        [Fact]
         public void ReadWhileNotConnectedIsRefused()
         {
             using (var ui = new Ui())

@@ -4,8 +4,10 @@
 // milliseconds at the SerialPort fields of the open forms and, when one is open with bytes
 // waiting, raises its DataReceived as the driver would. It also wraps each open port's stream,
 // because Mono's ReadExisting with nothing waiting blocks for ReadTimeout and then throws, where
-// Windows returns an empty string: through the wrapper, a read of no bytes returns at once.
+// Windows returns an empty string: through the wrapper, a read of no bytes returns at once; and
+// because Mono's read restarts its ReadTimeout wait after each GC signal: the wrapper times it.
 using System;
+using System.Diagnostics;
 using System.IO.Ports;
 using System.Reflection;
 using System.Runtime.Remoting;
@@ -76,15 +78,16 @@ namespace ComputerTerminal
                             }
                         }
                     }
-                    // bytes still waiting since the last look: no reader took them, so raise the event
-                    if (seen != null && seen == waiting)
-                    {
-                        onDataReceived.Invoke(seen, new object[] { args });
-                        seen = null;
-                    }
                 }
                 catch (Exception)
                 {
+                    seen = null;
+                }
+                // bytes still waiting since the last look: no reader took them, so raise the event;
+                // as on the driver's thread, an exception that the handler throws ends the program
+                if (seen != null && seen == waiting)
+                {
+                    onDataReceived.Invoke(seen, new object[] { args });
                     seen = null;
                 }
                 waiting = seen;
@@ -112,6 +115,18 @@ namespace ComputerTerminal
             }
             try
             {
+                // Mono polls for ReadTimeout afresh after each GC signal, so a quiet port might never time out:
+                // wait for a byte here, by the clock
+                Stopwatch waited = Stopwatch.StartNew();
+                while (call.MethodName == "Read" && (int)Get("BytesToRead") == 0)
+                {
+                    int timeout = (int)Get("ReadTimeout");
+                    if (timeout >= 0 && waited.ElapsedMilliseconds >= timeout)
+                    {
+                        return new ReturnMessage(new TimeoutException(), call);
+                    }
+                    Thread.Sleep(1);
+                }
                 object result = call.MethodBase.Invoke(target, args);
                 return new ReturnMessage(result, args, args.Length, call.LogicalCallContext, call);
             }
@@ -119,6 +134,11 @@ namespace ComputerTerminal
             {
                 return new ReturnMessage(e.InnerException, call);
             }
+        }
+
+        object Get(string property)
+        {
+            return target.GetType().GetProperty(property).GetValue(target, null);
         }
     }
 }

@@ -46,7 +46,8 @@ namespace ComputerTerminal.Tests
         [Fact]
         public void ReadShowsTheEscParameters()
         {
-            using (new Esc("car", "/dev/ttyUSB73"))
+            // the last packet comes with a corrupt packet index (outside the checksum): read again
+            using (new Esc("car", "/dev/ttyUSB73", "--bad-index-once"))
             using (var ui = new Ui())
             {
                 ui.Connect("/dev/ttyUSB73");
@@ -58,6 +59,25 @@ namespace ComputerTerminal.Tests
                 Assert.Equal("48", ui.Text("textBoxBTEndRPM"));
                 Assert.Equal(1900, ui.Get<NumericUpDown>("numericUpDownHigh").Value);
                 Assert.Equal(1100, ui.Get<NumericUpDown>("numericUpDownThottleLow").Value);
+            }
+        }
+
+        [Fact]
+        public void BoatReadFitsTheVoltageListToTheBatteryType()
+        {
+            using (new Esc("boat", "/dev/ttyUSB77"))
+            using (var ui = new Ui())
+            {
+                ui.Connect("/dev/ttyUSB77");
+                ui.Click("buttonReadPara");
+                Ui.WaitUntil(() => ui.Get<ComboBox>("comboBoxbbCellVoltage").SelectedIndex == 3);
+                ui.Select("comboBoxbbCellVoltage", 5);
+                ui.Click("buttonWritePara");
+                Ui.WaitUntil(() => ui.Text("labelStatusValue") == "写入参数成功.");
+                ui.Select("comboBoxbbBat_type", 2);
+                ui.Click("buttonReadPara");
+                Ui.WaitUntil(() => ui.Get<ComboBox>("comboBoxbbBat_type").SelectedIndex == 0);
+                Assert.Equal("3.4V", ui.Get<ComboBox>("comboBoxbbCellVoltage").Text);
             }
         }
 

@@ -602,7 +602,7 @@ namespace ComputerTerminal
                             {
                                 CheckSum ^= sBuf[iTemp1];
                             }
-                            if (CheckSum != sBuf[23])
+                            if ((CheckSum != sBuf[23]) || (sBuf[2] > 3))
                             {
                                 UpdateFormPara = 0;
                                 u8PermitSend = 0;

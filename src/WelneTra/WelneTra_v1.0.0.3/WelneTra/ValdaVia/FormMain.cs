@@ -417,6 +417,7 @@ namespace ComputerTerminal
 
             comboBoxbbRunMode.SelectedIndex = (int)ParaRecieved[10];
             comboBoxbbBatCells.SelectedIndex = (int)ParaRecieved[11];
+            comboBoxbbBat_type.SelectedIndex = (int)ParaRecieved[45];
             comboBoxbbCellVoltage.SelectedIndex = (int)ParaRecieved[12];
             comboBoxbbEscThermal.SelectedIndex = (int)ParaRecieved[13];
             comboBoxbbBECOutput.SelectedIndex = (int)ParaRecieved[15];
@@ -436,7 +437,6 @@ namespace ComputerTerminal
             comboBoxbbLockTimes.SelectedIndex = (int)ParaRecieved[32];
             comboBoxbbTiming.SelectedIndex = (int)ParaRecieved[33];
             comboBoxbblowVol_protect.SelectedIndex = (int)ParaRecieved[44];
-            comboBoxbbBat_type.SelectedIndex = (int)ParaRecieved[45];
 
 
 
@@ -467,6 +467,8 @@ namespace ComputerTerminal
                 ThrottleMediumBoat = 1500;
                 ThrottleHighBoat = 1900;
             }
+            numericbbUpDownThottleLow.Value = ThrottleLowBoat;
+            numericbbUpDownThrMedium.Value = ThrottleMediumBoat;
             numericbbUpDownHigh.Value = ThrottleHighBoat;
             numericbbUpDownThrMedium.Value = ThrottleMediumBoat;
             numericbbUpDownThottleLow.Value = ThrottleLowBoat;
@@ -497,6 +499,8 @@ namespace ComputerTerminal
             comboBoxbblowVol_protect.SelectedIndex = 1;
             comboBoxbbBat_type.SelectedIndex = 0;
 
+            numericbbUpDownThottleLow.Value = 1100;
+            numericbbUpDownThrMedium.Value = 1500;
             numericbbUpDownHigh.Value = 1900;
             numericbbUpDownThrMedium.Value = 1500;
             numericbbUpDownThottleLow.Value = 1100;

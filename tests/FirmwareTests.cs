@@ -26,6 +26,14 @@ namespace ComputerTerminal.Tests
                 Assert.EndsWith("ct-small.bin", ui.Text("BIN_name_textBox"));
                 Assert.Equal(3000, ui.Get<ushort>("databuf_lenth"));
 
+                // a file that another program holds open for reading is read all the same
+                ui.FileToChoose = Bin("ct-held.bin", 2000);
+                using (new FileStream(ui.FileToChoose, FileMode.Open, FileAccess.Read, FileShare.Read))
+                {
+                    ui.Click("OPEN_file_BTN");
+                }
+                Assert.Equal(2000, ui.Get<ushort>("databuf_lenth"));
+
                 ui.FileToChoose = Bin("ct-large.bin", 70000);
                 ui.Click("OPEN_file_BTN");
                 Assert.Equal("bin文件太大了！", ui.LastMessage);
@@ -73,6 +81,19 @@ namespace ComputerTerminal.Tests
                 ui.Click("OPEN_file_BTN");
                 ui.Click("_buttonWrite");
                 Ui.WaitUntil(() => ui.Captions.Contains("Check Error."), 30000);
+                Assert.Equal("烧录失败!", ui.LastMessage);
+                Ui.WaitUntil(() => ui.Get<Button>("_buttonWrite").Enabled);
+            }
+
+            // an ESC that goes quiet after the file header: the upload gives up instead of hanging
+            using (new Esc("car", "/dev/ttyUSB83", "--mute-after-header"))
+            using (var ui = new Ui())
+            {
+                ui.Connect("/dev/ttyUSB83");
+                ui.FileToChoose = Bin("ct-quiet.bin", 2500);
+                ui.Click("OPEN_file_BTN");
+                ui.Click("_buttonWrite");
+                Ui.WaitUntil(() => ui.Captions.Contains("Eductor does not answering"), 30000);
                 Assert.Equal("烧录失败!", ui.LastMessage);
                 Ui.WaitUntil(() => ui.Get<Button>("_buttonWrite").Enabled);
             }

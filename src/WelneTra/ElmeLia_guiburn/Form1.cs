@@ -29,6 +29,10 @@ namespace ComputerTerminal
             {
                 numericbbUpDownThrMedium.Value = (numericbbUpDownHigh.Value - 100);
             }
+            if (numericbbUpDownThrMedium.Value < (numericbbUpDownThottleLow.Value + 100))
+            {
+                numericbbUpDownThrMedium.Value = (numericbbUpDownThottleLow.Value + 100);
+            }
             ThrottleMediumBoat = (int)numericbbUpDownThrMedium.Value * 4;
 
 
@@ -424,6 +428,7 @@ namespace ComputerTerminal
             openFileDialog1.ShowDialog();
 
             fileName = openFileDialog1.FileName;
+            openFileDialog1.Dispose();
             BIN_name_textBox.ForeColor = Color.Red;
             if (openFileDialog1.FileName == "")
             {
@@ -433,7 +438,7 @@ namespace ComputerTerminal
 
             BinaryReader fileReader;
 
-            FileStream fileTemp = new FileStream(fileName, FileMode.OpenOrCreate);
+            FileStream fileTemp = new FileStream(fileName, FileMode.Open, FileAccess.Read);
             fileReader = new BinaryReader(fileTemp);
 
             if (fileTemp.Length < 65535)

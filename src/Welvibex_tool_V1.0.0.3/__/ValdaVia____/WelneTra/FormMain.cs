@@ -57,7 +57,7 @@ namespace ComputerTerminal
 
                     try
                     {
-                        while (SelfDataFlag == 1) ;
+                        SpinWait.SpinUntil(() => SelfDataFlag != 1, serialPort1.ReadTimeout);
 
                         if (serialPort1.ReadByte() != 0x06)
                         {
@@ -120,7 +120,7 @@ namespace ComputerTerminal
                         this.sendYmodemPacket(STX, packetNumber, ESC, data, PacketSize1024, CRC, 2);
 
 
-                        while (SelfDataFlag == 1) ;
+                        SpinWait.SpinUntil(() => SelfDataFlag != 1, serialPort1.ReadTimeout);
 
                         chkSum = (byte)serialPort1.ReadByte();
                         if (chkSum != 0x06)
@@ -156,7 +156,8 @@ namespace ComputerTerminal
             catch (TimeoutException)
             {
                 this.labelStatusValue.Text = this.MessageUpgradeFirmwareFailed;
-                throw new Exception("Eductor does not answering");
+                MessageBox.Show(this.MessageUpgradeFirmwareFailed, "Eductor does not answering");
+                return false;
             }
             finally
             {
@@ -941,7 +942,7 @@ namespace ComputerTerminal
             resources.GetString("comboBoxbbBatCells.Items17"),
             resources.GetString("comboBoxbbBatCells.Items18"),
             resources.GetString("comboBoxbbBatCells.Items19")});
-            resources.ApplyResources(this.comboBoxbbBatCells, "comboBoxBatbbCells");
+            resources.ApplyResources(this.comboBoxbbBatCells, "comboBoxbbBatCells");
 
             this.comboBoxbbBatCells.SelectedIndex = temp;
 

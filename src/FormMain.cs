@@ -11,6 +11,7 @@ namespace ComputerTerminal
         private void ToolStripMenuItemOpen_Click(object sender, EventArgs e)
         {
             Char[] ra_ReParaValue = new Char[256];
+            byte[] ra_FileParaValue = new byte[80];
             byte u8_CheckSum = 0;
 
             openFileDialog1.Filter = "txt文件(*.txt)|*.txt";
@@ -34,14 +35,15 @@ namespace ComputerTerminal
                 for (int i = 0; i < 80; i++)
                 {
 
-                    ParaRecieved[i] = (byte)ra_ReParaValue[24 + i];//从24位开始存放参数值
-                    u8_CheckSum += ParaRecieved[i];
+                    ra_FileParaValue[i] = (byte)ra_ReParaValue[24 + i];//从24位开始存放参数值
+                    u8_CheckSum += ra_FileParaValue[i];
                 }
                 if (u8_CheckSum != (byte)ra_ReParaValue[124])
                 {
                     MessageBox.Show(MessageNotParaFile, PromtMessage);//配置文件无效，提示
                     return;
                 }
+                Array.Copy(ra_FileParaValue, 0, ParaRecieved, 0, 80);
                 Array.Copy(ParaRecieved, 0, ParaSend, 0, 80);//更新屏幕参数
                 UpdateFormPara = 4;//更新页面数据
                 DeviceType = 0x04;
@@ -77,7 +79,7 @@ namespace ComputerTerminal
             if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 s_FileName = saveFileDialog1.FileName;
-                FileStream aFileStream = new FileStream(s_FileName, FileMode.OpenOrCreate);
+                FileStream aFileStream = new FileStream(s_FileName, FileMode.Create);
                 StreamWriter aStreamWriter = new StreamWriter(aFileStream);
                 for (i = 0; i < ra_ReParaValue.Length; i++)
                 {
@@ -179,6 +181,8 @@ namespace ComputerTerminal
                 ThrottleMedium = 1500;
                 ThrottleHigh = 1900;
             }
+            numericUpDownThottleLow.Value = ThrottleLow;
+            numericUpDownThrMedium.Value = ThrottleMedium;
             numericUpDownHigh.Value = ThrottleHigh;
             numericUpDownThrMedium.Value = ThrottleMedium;
             numericUpDownThottleLow.Value = ThrottleLow;
@@ -336,7 +340,7 @@ namespace ComputerTerminal
             {
                 return;
             }
-            if (!char.IsNumber(e.KeyChar))
+            if ((e.KeyChar < '0') || (e.KeyChar > '9'))
             {
                 e.Handled = true;
             }
@@ -367,7 +371,7 @@ namespace ComputerTerminal
             {
                 return;
             }
-            if (!char.IsNumber(e.KeyChar))
+            if ((e.KeyChar < '0') || (e.KeyChar > '9'))
             {
                 e.Handled = true;
             }
@@ -525,6 +529,8 @@ namespace ComputerTerminal
             comboBoxTurboDecRate.SelectedIndex = 0;
             comboBox_Start_Assist.SelectedIndex = 0;
             //throttle
+            numericUpDownThottleLow.Value = 1100;
+            numericUpDownThrMedium.Value = 1500;
             numericUpDownHigh.Value = 1900;
             numericUpDownThrMedium.Value = 1500;
             numericUpDownThottleLow.Value = 1100;
@@ -546,6 +552,10 @@ namespace ComputerTerminal
             if (numericUpDownThrMedium.Value > numericUpDownHigh.Value - 100)
             {
                 numericUpDownThrMedium.Value = numericUpDownHigh.Value - 100;
+            }
+            if (numericUpDownThrMedium.Value < numericUpDownThottleLow.Value + 100)
+            {
+                numericUpDownThrMedium.Value = numericUpDownThottleLow.Value + 100;
             }
             ThrottleMedium = (int)numericUpDownThrMedium.Value * 4;
             ParaSend[3] = (byte)(ThrottleMedium >> 8);

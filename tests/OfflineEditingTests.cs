@@ -61,6 +61,8 @@ namespace ComputerTerminal.Tests
                     Assert.Equal(new decimal[] { 1700, 1600, 1400 }, new[] { ui.Get<NumericUpDown>(high).Value, ui.Get<NumericUpDown>(medium).Value, ui.Get<NumericUpDown>(low).Value });
                     byte[] para = ui.Get<byte[]>("ParaSend");
                     Assert.Equal(new[] { 1600 * 4, 1700 * 4, 1400 * 4 }, new int[] { BitConverter.ToUInt16(para, 2), BitConverter.ToUInt16(para, 4), BitConverter.ToUInt16(para, 6) });
+                    ui.Get<NumericUpDown>(medium).Value = 1450;
+                    Assert.Equal(1500, ui.Get<NumericUpDown>(medium).Value);
                 }
             }
         }

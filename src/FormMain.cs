@@ -157,6 +157,8 @@ namespace ComputerTerminal
             comboBox_Start_Assist.SelectedIndex = ParaRecieved[43];
 
 
+            numericUpDownThottleLow.Value = numericUpDownThottleLow.Minimum;//先放到最小, 间隔限制才不改下面的值
+            numericUpDownThrMedium.Value = numericUpDownThrMedium.Minimum;
             ThrottleHigh = ParaRecieved[4] + (ParaRecieved[5] << 8);
             ThrottleHigh = (int)(ThrottleHigh / 4);
             if ((ThrottleHigh < 1600) || (ThrottleHigh > 2200))
@@ -181,8 +183,6 @@ namespace ComputerTerminal
                 ThrottleMedium = 1500;
                 ThrottleHigh = 1900;
             }
-            numericUpDownThottleLow.Value = ThrottleLow;
-            numericUpDownThrMedium.Value = ThrottleMedium;
             numericUpDownHigh.Value = ThrottleHigh;
             numericUpDownThrMedium.Value = ThrottleMedium;
             numericUpDownThottleLow.Value = ThrottleLow;
@@ -529,8 +529,8 @@ namespace ComputerTerminal
             comboBoxTurboDecRate.SelectedIndex = 0;
             comboBox_Start_Assist.SelectedIndex = 0;
             //throttle
-            numericUpDownThottleLow.Value = 1100;
-            numericUpDownThrMedium.Value = 1500;
+            numericUpDownThottleLow.Value = numericUpDownThottleLow.Minimum;//先放到最小, 间隔限制才不改下面的值
+            numericUpDownThrMedium.Value = numericUpDownThrMedium.Minimum;
             numericUpDownHigh.Value = 1900;
             numericUpDownThrMedium.Value = 1500;
             numericUpDownThottleLow.Value = 1100;

@@ -440,6 +440,8 @@ namespace ComputerTerminal
 
 
 
+            numericbbUpDownThottleLow.Value = numericbbUpDownThottleLow.Minimum;//先放到最小, 间隔限制才不改下面的值
+            numericbbUpDownThrMedium.Value = numericbbUpDownThrMedium.Minimum;
             ThrottleHighBoat = ParaRecieved[4] + (ParaRecieved[5] << 8);
             ThrottleHighBoat /= 4;
             if (ThrottleHighBoat < 1600 || ThrottleHighBoat > 2200)
@@ -467,8 +469,6 @@ namespace ComputerTerminal
                 ThrottleMediumBoat = 1500;
                 ThrottleHighBoat = 1900;
             }
-            numericbbUpDownThottleLow.Value = ThrottleLowBoat;
-            numericbbUpDownThrMedium.Value = ThrottleMediumBoat;
             numericbbUpDownHigh.Value = ThrottleHighBoat;
             numericbbUpDownThrMedium.Value = ThrottleMediumBoat;
             numericbbUpDownThottleLow.Value = ThrottleLowBoat;
@@ -499,8 +499,8 @@ namespace ComputerTerminal
             comboBoxbblowVol_protect.SelectedIndex = 1;
             comboBoxbbBat_type.SelectedIndex = 0;
 
-            numericbbUpDownThottleLow.Value = 1100;
-            numericbbUpDownThrMedium.Value = 1500;
+            numericbbUpDownThottleLow.Value = numericbbUpDownThottleLow.Minimum;//先放到最小, 间隔限制才不改下面的值
+            numericbbUpDownThrMedium.Value = numericbbUpDownThrMedium.Minimum;
             numericbbUpDownHigh.Value = 1900;
             numericbbUpDownThrMedium.Value = 1500;
             numericbbUpDownThottleLow.Value = 1100;

@@ -84,10 +84,17 @@ namespace ComputerTerminal
                     seen = null;
                 }
                 // bytes still waiting since the last look: no reader took them, so raise the event;
-                // as on the driver's thread, an exception that the handler throws ends the program
+                // as on the driver's thread, an exception that the handler throws ends the program,
+                // unless the port was closed under the handler (the driver raises no event once closed)
                 if (seen != null && seen == waiting)
                 {
-                    onDataReceived.Invoke(seen, new object[] { args });
+                    try
+                    {
+                        onDataReceived.Invoke(seen, new object[] { args });
+                    }
+                    catch (TargetInvocationException) when (!seen.IsOpen)
+                    {
+                    }
                     seen = null;
                 }
                 waiting = seen;

@@ -125,9 +125,9 @@ namespace ComputerTerminal
                 // Mono polls for ReadTimeout afresh after each GC signal, so a quiet port might never time out:
                 // wait for a byte here, by the clock
                 Stopwatch waited = Stopwatch.StartNew();
+                int timeout = call.MethodName == "Read" ? (int)Get("ReadTimeout") : 0;
                 while (call.MethodName == "Read" && (int)Get("BytesToRead") == 0)
                 {
-                    int timeout = (int)Get("ReadTimeout");
                     if (timeout >= 0 && waited.ElapsedMilliseconds >= timeout)
                     {
                         return new ReturnMessage(new TimeoutException(), call);

@@ -65,7 +65,7 @@ namespace ComputerTerminal.Tests
         [Fact]
         public void BoatReadFitsTheVoltageListToTheBatteryType()
         {
-            using (new Esc("boat", "/dev/ttyUSB77"))
+            using (var esc = new Esc("boat", "/dev/ttyUSB77"))
             using (var ui = new Ui())
             {
                 ui.Connect("/dev/ttyUSB77");
@@ -73,7 +73,8 @@ namespace ComputerTerminal.Tests
                 Ui.WaitUntil(() => ui.Get<ComboBox>("comboBoxbbCellVoltage").SelectedIndex == 3);
                 ui.Select("comboBoxbbCellVoltage", 5);
                 ui.Click("buttonWritePara");
-                Ui.WaitUntil(() => ui.Text("labelStatusValue") == "写入参数成功.");
+                // the ESC now keeps the lithium 3.4V (index 5), which the alkaline list does not have
+                Ui.WaitUntil(() => esc.Last("write ") != null && ui.Get<byte>("u8CmdType") == 0);
                 ui.Select("comboBoxbbBat_type", 2);
                 ui.Click("buttonReadPara");
                 Ui.WaitUntil(() => ui.Get<ComboBox>("comboBoxbbBat_type").SelectedIndex == 0);

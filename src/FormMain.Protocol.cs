@@ -20,7 +20,7 @@ namespace ComputerTerminal
         {
             const int STX = 0x02;
             const int PacketSize1024 = 1024;
-            int ESC = 255;
+            int invertedPacketNumber = 255;
             byte[] data = new byte[PacketSize1024];//每个数据包收到的数据
             byte[] CRC = new byte[2];//校验字节（用两字节进行CRC16校验）
             byte[] result;
@@ -53,7 +53,7 @@ namespace ComputerTerminal
                     I32SelfDataCnt = 0;
                     Thread.Sleep(100);
 
-                    this.sendYmodemInitialPacket(STX, packetNumber, ESC, data, PacketSize1024, length, CRC, 2);
+                    this.sendYmodemInitialPacket(STX, packetNumber, invertedPacketNumber, data, PacketSize1024, length, CRC, 2);
 
                     try
                     {
@@ -111,13 +111,13 @@ namespace ComputerTerminal
                         packetNumber++;
                         ThreadFunction();
 
-                        ESC = 255 - packetNumber;
+                        invertedPacketNumber = 255 - packetNumber;
                         Crc16Ccitt crc16 = new Crc16Ccitt(InitialCrcValue.Zeros);
                         CRC = crc16.ComputeChecksumBytes(data);
 
                         SelfDataFlag = 1;
                         I32SelfDataCnt = 0;
-                        this.sendYmodemPacket(STX, packetNumber, ESC, data, PacketSize1024, CRC, 2);
+                        this.sendYmodemPacket(STX, packetNumber, invertedPacketNumber, data, PacketSize1024, CRC, 2);
 
 
                         SpinWait.SpinUntil(() => SelfDataFlag != 1, serialPort1.ReadTimeout);
@@ -148,10 +148,10 @@ namespace ComputerTerminal
                     serialPort1.Write(new byte[1] { 0x04 }, 0, 1);
 
                     packetNumber = 0;
-                    ESC = 255;
+                    invertedPacketNumber = 255;
                     data = new byte[PacketSize1024];
                     CRC = new byte[2];
-                    this.sendYmodemClosingPacket(STX, packetNumber, ESC, data, PacketSize1024, CRC, 2);
+                    this.sendYmodemClosingPacket(STX, packetNumber, invertedPacketNumber, data, PacketSize1024, CRC, 2);
             }
             catch (TimeoutException)
             {
@@ -312,10 +312,10 @@ namespace ComputerTerminal
 
         private void connectProcess()
         {
-            ThrottleSignal[0] = 0xfe;
-            ThrottleSignal[1] = 0x02;
-            ThrottleSignal[2] = 0x00;
-            ThrottleSignal[3] ^= ThrottleSignal[1];
+            CmdSignal[0] = 0xfe;
+            CmdSignal[1] = 0x02;
+            CmdSignal[2] = 0x00;
+            CmdSignal[3] ^= CmdSignal[1];
             threadSetParaMeter = new Thread(new ThreadStart(this.SetAndReadPara));
             threadSetParaMeter.Start();
             ThreadSetExist = 1;
@@ -587,29 +587,29 @@ namespace ComputerTerminal
         //发送握手信号
         private void SendCmdConnect()
         {
-            ThrottleSignal[0] = 0xfe;
-            ThrottleSignal[1] = 0x02;
-            ThrottleSignal[2] = 0x00;
-            ThrottleSignal[3] = 0x00;
-            ThrottleSignal[3] ^= ThrottleSignal[0];
-            ThrottleSignal[3] ^= ThrottleSignal[1];
-            ThrottleSignal[3] ^= ThrottleSignal[2];
+            CmdSignal[0] = 0xfe;
+            CmdSignal[1] = 0x02;
+            CmdSignal[2] = 0x00;
+            CmdSignal[3] = 0x00;
+            CmdSignal[3] ^= CmdSignal[0];
+            CmdSignal[3] ^= CmdSignal[1];
+            CmdSignal[3] ^= CmdSignal[2];
 
-            serialPort1.Write(ThrottleSignal, 0, 4);
+            serialPort1.Write(CmdSignal, 0, 4);
         }
 
         //发送读参数信号
         private void SendCmdReadPara()
         {
-            ThrottleSignal[0] = 0xfe;
-            ThrottleSignal[1] = 0x10;
-            ThrottleSignal[2] = 0x00;
-            ThrottleSignal[3] = 0x00;
-            ThrottleSignal[3] ^= ThrottleSignal[0];
-            ThrottleSignal[3] ^= ThrottleSignal[1];
-            ThrottleSignal[3] ^= ThrottleSignal[2];
+            CmdSignal[0] = 0xfe;
+            CmdSignal[1] = 0x10;
+            CmdSignal[2] = 0x00;
+            CmdSignal[3] = 0x00;
+            CmdSignal[3] ^= CmdSignal[0];
+            CmdSignal[3] ^= CmdSignal[1];
+            CmdSignal[3] ^= CmdSignal[2];
 
-            serialPort1.Write(ThrottleSignal, 0, 4);
+            serialPort1.Write(CmdSignal, 0, 4);
         }
 
         //发送写参数信号
@@ -639,29 +639,29 @@ namespace ComputerTerminal
 
         private void SendCmdReadVersion()
         {
-            ThrottleSignal[0] = 0xfe;
-            ThrottleSignal[1] = 0x11;
-            ThrottleSignal[2] = 0x00;
-            ThrottleSignal[3] = 0x00;
-            ThrottleSignal[3] ^= ThrottleSignal[0];
-            ThrottleSignal[3] ^= ThrottleSignal[1];
-            ThrottleSignal[3] ^= ThrottleSignal[2];
+            CmdSignal[0] = 0xfe;
+            CmdSignal[1] = 0x11;
+            CmdSignal[2] = 0x00;
+            CmdSignal[3] = 0x00;
+            CmdSignal[3] ^= CmdSignal[0];
+            CmdSignal[3] ^= CmdSignal[1];
+            CmdSignal[3] ^= CmdSignal[2];
 
-            serialPort1.Write(ThrottleSignal, 0, 4);
+            serialPort1.Write(CmdSignal, 0, 4);
         }
 
         //发送写固件信号
         private void SendCmdWriteFirmware()
         {
-            ThrottleSignal[0] = 0xfe;
-            ThrottleSignal[1] = 0x20;
-            ThrottleSignal[2] = 0x00;
-            ThrottleSignal[3] = 0x00;
-            ThrottleSignal[3] ^= ThrottleSignal[0];
-            ThrottleSignal[3] ^= ThrottleSignal[1];
-            ThrottleSignal[3] ^= ThrottleSignal[2];
+            CmdSignal[0] = 0xfe;
+            CmdSignal[1] = 0x20;
+            CmdSignal[2] = 0x00;
+            CmdSignal[3] = 0x00;
+            CmdSignal[3] ^= CmdSignal[0];
+            CmdSignal[3] ^= CmdSignal[1];
+            CmdSignal[3] ^= CmdSignal[2];
 
-            serialPort1.Write(ThrottleSignal, 0, 4);
+            serialPort1.Write(CmdSignal, 0, 4);
         }
         #endregion
 

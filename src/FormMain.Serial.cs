@@ -18,7 +18,7 @@ namespace ComputerTerminal
         byte SelfDataFlag = 0;
         byte[] CmdPacket = new byte[3];
         byte[] DataPacket = new byte[1030];
-        byte[] ThrottleSignal = new byte[10];
+        byte[] CmdSignal = new byte[10];
         System.Threading.Thread threadSetParaMeter;
         public static byte u8ConnetOK=0;
         private byte[] databuf = new byte[1024 * 32];
@@ -60,10 +60,10 @@ namespace ComputerTerminal
         string MessageNotParaFile = "该文件不是数据记录文件.";
         string MessageParameterNotGot = "";
         string MessageUpgradeTimie = "烧录耗时:";        
-        string textBoxMinVoltage;
-        string textBoxMaxESCTemp;
-        string textBoxMotorTemp;                
-        string textBoxMaxRPM;
+        string s_MinVoltage;
+        string s_MaxESCTemp;
+        string s_MotorTemp;                
+        string s_MaxRPM;
         byte GetParaSucess = 0;
         int ThrottleHigh=0;
         int ThrottleMedium=0;

@@ -417,10 +417,10 @@ namespace ComputerTerminal
         private void buttonRunData_Click(object sender, EventArgs e)
         {
             GetESCRunDatalog();
-            MessageBox.Show("Min Voltage:                        " + textBoxMinVoltage +
-                "\nMax ESC Tempreture:           " + textBoxMaxESCTemp +
-                "\nMax Motor Tempreture:       " + textBoxMotorTemp +
-                "\nMax RPM:                            " + textBoxMaxRPM + "\n",
+            MessageBox.Show("Min Voltage:                        " + s_MinVoltage +
+                "\nMax ESC Tempreture:           " + s_MaxESCTemp +
+                "\nMax Motor Tempreture:       " + s_MotorTemp +
+                "\nMax RPM:                            " + s_MaxRPM + "\n",
                 "ESC RUN DATA");
         }
 
@@ -435,13 +435,13 @@ namespace ComputerTerminal
             //判断输入电压为0或者-1，则显示无数据
             if (n_Temp == 0 || n_Temp == -1)
             {
-                textBoxMinVoltage = "No data";
+                s_MinVoltage = "No data";
             }
             else
             {
                 f_temp = n_Temp;
                 f_temp = (f_temp * 11 * 3300 / 4095) / 1000;
-                textBoxMinVoltage = f_temp.ToString("0.00") + 'V';
+                s_MinVoltage = f_temp.ToString("0.00") + 'V';
             }
             n_Temp = ParaRecieved[73];
             n_Temp <<= 8;
@@ -472,11 +472,11 @@ namespace ComputerTerminal
             n_temp1 = n_Temrt - n_pos;
             if (n_Temp == 0 || n_Temp == -1)
             {
-                textBoxMaxESCTemp = "No data";
+                s_MaxESCTemp = "No data";
             }
             else
             {
-                textBoxMaxESCTemp = n_temp1.ToString("0.00") + "℃";
+                s_MaxESCTemp = n_temp1.ToString("0.00") + "℃";
             }
 
             n_Temp = ParaRecieved[75];
@@ -484,12 +484,12 @@ namespace ComputerTerminal
             n_Temp += ParaRecieved[74];
 
 
-            textBoxMotorTemp = n_Temp.ToString() + "℃";
-            textBoxMotorTemp = "No data";
+            s_MotorTemp = n_Temp.ToString() + "℃";
+            s_MotorTemp = "No data";
             n_Temp = ParaRecieved[77];
             n_Temp <<= 8;
             n_Temp += ParaRecieved[76];
-            textBoxMaxRPM = n_Temp.ToString() + "00RPM";
+            s_MaxRPM = n_Temp.ToString() + "00RPM";
         }
         
         private void SetDefaultCar(object sender, EventArgs e)

@@ -415,28 +415,28 @@ namespace ComputerTerminal
 
             }
 
-            comboBoxbbRunMode.SelectedIndex = (int)ParaRecieved[10];
-            comboBoxbbBatCells.SelectedIndex = (int)ParaRecieved[11];
-            comboBoxbbBat_type.SelectedIndex = (int)ParaRecieved[45];
-            comboBoxbbCellVoltage.SelectedIndex = (int)ParaRecieved[12];
-            comboBoxbbEscThermal.SelectedIndex = (int)ParaRecieved[13];
-            comboBoxbbBECOutput.SelectedIndex = (int)ParaRecieved[15];
-            comboBoxbbRevStren.SelectedIndex = (int)ParaRecieved[16];
-            comboBoxbbPwmFrequecy.SelectedIndex = (int)ParaRecieved[17];
-            comboBoxbbDirection.SelectedIndex = (int)ParaRecieved[19];
-            comboBoxbbSycRectify.SelectedIndex = (int)ParaRecieved[20];
-            comboBoxbbBrakeStrength.SelectedIndex = (int)ParaRecieved[22];
-            comboBoxbbBrakeRate.SelectedIndex = (int)ParaRecieved[23];
-            comboBoxbbBrakeFrequecy.SelectedIndex = (int)ParaRecieved[24];
-            comboBoxbbBeepOnOff.SelectedIndex = (int)ParaRecieved[26];
-            comboBoxbbMotorRevRate.SelectedIndex = (int)ParaRecieved[27];
-            comboBoxbbThrottleRate.SelectedIndex = (int)ParaRecieved[28];
-            comboBoxbbNeutralWidth.SelectedIndex = (int)ParaRecieved[29];
-            comboBoxbbMinPower.SelectedIndex = (int)ParaRecieved[30];
-            comboBoxbbgThrottleCurve.SelectedIndex = (int)ParaRecieved[31];
-            comboBoxbbLockTimes.SelectedIndex = (int)ParaRecieved[32];
-            comboBoxbbTiming.SelectedIndex = (int)ParaRecieved[33];
-            comboBoxbblowVol_protect.SelectedIndex = (int)ParaRecieved[44];
+            comboBoxbbRunMode.SelectedIndex = ParaRecieved[10];
+            comboBoxbbBatCells.SelectedIndex = ParaRecieved[11];
+            comboBoxbbBat_type.SelectedIndex = ParaRecieved[45];
+            comboBoxbbCellVoltage.SelectedIndex = ParaRecieved[12];
+            comboBoxbbEscThermal.SelectedIndex = ParaRecieved[13];
+            comboBoxbbBECOutput.SelectedIndex = ParaRecieved[15];
+            comboBoxbbRevStren.SelectedIndex = ParaRecieved[16];
+            comboBoxbbPwmFrequecy.SelectedIndex = ParaRecieved[17];
+            comboBoxbbDirection.SelectedIndex = ParaRecieved[19];
+            comboBoxbbSycRectify.SelectedIndex = ParaRecieved[20];
+            comboBoxbbBrakeStrength.SelectedIndex = ParaRecieved[22];
+            comboBoxbbBrakeRate.SelectedIndex = ParaRecieved[23];
+            comboBoxbbBrakeFrequecy.SelectedIndex = ParaRecieved[24];
+            comboBoxbbBeepOnOff.SelectedIndex = ParaRecieved[26];
+            comboBoxbbMotorRevRate.SelectedIndex = ParaRecieved[27];
+            comboBoxbbThrottleRate.SelectedIndex = ParaRecieved[28];
+            comboBoxbbNeutralWidth.SelectedIndex = ParaRecieved[29];
+            comboBoxbbMinPower.SelectedIndex = ParaRecieved[30];
+            comboBoxbbgThrottleCurve.SelectedIndex = ParaRecieved[31];
+            comboBoxbbLockTimes.SelectedIndex = ParaRecieved[32];
+            comboBoxbbTiming.SelectedIndex = ParaRecieved[33];
+            comboBoxbblowVol_protect.SelectedIndex = ParaRecieved[44];
 
 
 
@@ -661,7 +661,7 @@ namespace ComputerTerminal
             }
 
 
-            comboBoxbbCellVoltage.SelectedIndex = (int)ParaSend[12];
+            comboBoxbbCellVoltage.SelectedIndex = ParaSend[12];
 
         }
 

@@ -414,14 +414,12 @@ namespace ComputerTerminal
         private void buttonConnect_Click(object sender, EventArgs e)
         {
             string COM_port;
-            int CurrentIndex=0;
-            CurrentIndex = _comboBoxSectCom.SelectedIndex;
+            int CurrentIndex = _comboBoxSectCom.SelectedIndex;
             if(CurrentIndex == -1)
             {
                 MessageBox.Show(MessageChooseACOM, PromtMessage);
                 return;
             }
-            CurrentIndex = _comboBoxSectCom.SelectedIndex; 
             COM_port=_comboBoxSectCom.SelectedItem.ToString();
             if(!serialPort1.IsOpen)
             {
@@ -480,8 +478,6 @@ namespace ComputerTerminal
             }
             else
             {
-                string ReceiveStrings = null;
-
                 int iTemp1;
                 byte CheckSum;
                 if (u8CmdType < 0xf0)
@@ -614,14 +610,8 @@ namespace ComputerTerminal
 
                             if (sBuf[2] == 3)
                             {
-                                I32Temp0 = (int)ParaRecieved[8];
+                                I32Temp0 = ParaRecieved[8];
                                 Array.Copy(ParaRecieved, 0, ParaSend, 0, 80);
-                                iTemp1 = 0;
-                                for (; iTemp1 < 80; iTemp1++)
-                                {
-                                    ReceiveStrings = ReceiveStrings + ParaSend[iTemp1].ToString("X2");
-                                    ReceiveStrings = ReceiveStrings + ' ';
-                                }
                                 this.labelStatusValue.Text = MessageReadParaSuccess;
 
                                 
@@ -678,8 +668,7 @@ namespace ComputerTerminal
                 return;
             }
             u8CmdType = 243;            
-            int delay=100;
-            System.Threading.Thread.Sleep(delay); 
+            System.Threading.Thread.Sleep(100); 
             SendCmdWriteFirmware();
             pgb_download.Maximum = (databuf_lenth / 1024)+1; 
             System.Threading.Thread.Sleep(300);

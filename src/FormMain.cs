@@ -160,19 +160,19 @@ namespace ComputerTerminal
             numericUpDownThottleLow.Value = numericUpDownThottleLow.Minimum;//先放到最小, 间隔限制才不改下面的值
             numericUpDownThrMedium.Value = numericUpDownThrMedium.Minimum;
             ThrottleHigh = ParaRecieved[4] + (ParaRecieved[5] << 8);
-            ThrottleHigh = (int)(ThrottleHigh / 4);
+            ThrottleHigh = ThrottleHigh / 4;
             if ((ThrottleHigh < 1600) || (ThrottleHigh > 2200))
             {
                 ThrottleHigh = 1900;
             }
             ThrottleMedium = ParaRecieved[2] + (ParaRecieved[3] << 8);
-            ThrottleMedium = (int)(ThrottleMedium / 4);
+            ThrottleMedium = ThrottleMedium / 4;
             if ((ThrottleMedium < 1200) || (ThrottleMedium > 1800))
             {
                 ThrottleMedium = 1500;
             }
             ThrottleLow = ParaRecieved[6] + (ParaRecieved[7] << 8);
-            ThrottleLow = (int)(ThrottleLow / 4);
+            ThrottleLow = ThrottleLow / 4;
             if ((ThrottleLow < 900) || (ThrottleLow > 1500))
             {
                 ThrottleLow = 1100;
@@ -353,9 +353,7 @@ namespace ComputerTerminal
                     return;
                 }
                 correctLists.Insert(textBoxBTStartRPM.SelectionStart, e.KeyChar);
-                String NewString;
-                NewString = new String(correctLists.ToArray());
-                u16_Execrpt = Convert.ToUInt16(NewString);
+                u16_Execrpt = Convert.ToUInt16(new String(correctLists.ToArray()));
                 if (u16_Execrpt > 255)
                 {
                     e.Handled = true;
@@ -384,9 +382,7 @@ namespace ComputerTerminal
                     return;
                 }
                 correctLists.Insert(textBoxBTEndRPM.SelectionStart, e.KeyChar);
-                String NewString;
-                NewString = new String(correctLists.ToArray());
-                u16_Execrpt = Convert.ToUInt16(NewString);
+                u16_Execrpt = Convert.ToUInt16(new String(correctLists.ToArray()));
                 if (u16_Execrpt > 255)
                 {
                     e.Handled = true;

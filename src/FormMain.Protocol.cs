@@ -87,13 +87,13 @@ namespace ComputerTerminal
                         Thread.Sleep(200);
                         serialPort1.ReadExisting();
                         serialPort1.DiscardInBuffer();
-                        if (count >= 1024)
+                        if (count >= PacketSize1024)
                         {
-                            for (int k = 0; k < 1024; k++)
+                            for (int k = 0; k < PacketSize1024; k++)
                             {
                                 data[k] = databuf[index++];
                             }
-                            count -= 1024;
+                            count -= PacketSize1024;
 
                         }
                         else
@@ -102,7 +102,7 @@ namespace ComputerTerminal
                             {
                                 data[k] = databuf[index++];
                             }
-                            for (int k = count; k < 1024; k++)
+                            for (int k = count; k < PacketSize1024; k++)
                             {
                                 data[k] = 0;
                             }
@@ -182,11 +182,10 @@ namespace ComputerTerminal
 
         }
 
-        // Implementation for the initial packet
+        // the initial packet: file name and file size
         void sendYmodemInitialPacket(byte STX, int packetNumber, int invertedPacketNumber, byte[] data, int dataSize, int filesize, byte[] CRC, int crcSize)
         {
             string fileName = "abcdefghijk"; //File name
-            int size = filesize; //File size
             int file_zero = 0;
 
             //Write the file name into the data of the frame
@@ -201,8 +200,8 @@ namespace ComputerTerminal
             data[file_zero] = 0x00;
 
             //Write the file size into the data of the frame after the name of the file
-            data[file_zero + 1] = (Byte)size;
-            data[file_zero + 1 + 1] = (Byte)(size >> 8);
+            data[file_zero + 1] = (Byte)filesize;
+            data[file_zero + 1 + 1] = (Byte)(filesize >> 8);
 
             //Fill the rest of data with zeros
             for (int i = file_zero + 1 + 1 + 1; i < dataSize; i++)
@@ -222,7 +221,7 @@ namespace ComputerTerminal
             sendYmodemPacket(STX, packetNumber, invertedPacketNumber, data, dataSize, CRC, crcSize);
         }
 
-        // Implementation of sendYmodemPacket method - sends one frame of dataSize bytes
+        // sends one frame of dataSize bytes
         void sendYmodemPacket(byte STX, int packetNumber, int invertedPacketNumber, byte[] data, int dataSize, byte[] CRC, int crcSize)
         {
             //Write the start byte of the frame

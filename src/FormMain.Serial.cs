@@ -613,9 +613,6 @@ namespace ComputerTerminal
                                 I32Temp0 = ParaRecieved[8];
                                 Array.Copy(ParaRecieved, 0, ParaSend, 0, 80);
                                 this.labelStatusValue.Text = MessageReadParaSuccess;
-
-                                
-                                Array.Copy(ParaRecieved, 0, ParaSend, 0, 80);
                                 u8PermitSend = 1;
                                 u8CmdType = 0;//send again for connected
                                 GetParaSucess = 1;
